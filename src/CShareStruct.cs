@@ -1,0 +1,8 @@
+namespace BrinoNix
+{
+    public struct CShareStruct
+    {
+        public int lProgress;
+        public int lResult;
+    }
+}
