@@ -14,6 +14,7 @@ namespace BrinoNix.Modules
 
             this.title.Text = title;
             this.btn1.Content = btn1;
+            this.btn2.Content = btn2;
             this.message.Text = msg;
             this.detailText.Text = detailMsg;
 
@@ -23,7 +24,6 @@ namespace BrinoNix.Modules
                 return;
 
             }
-            this.btn2.Content = btn2;
 
         }
 
