@@ -6,7 +6,7 @@ namespace BrinoNix
 {
     public partial class MainWindow : MaterialDesignTheme
     {
-        public int progress3282;
+        public int progress;
 
         public MainWindow()
         {
@@ -17,13 +17,13 @@ namespace BrinoNix
 
         public void StartButton_Click(object sender, RoutedEventArgs e)
         {
-            // ask first; TsDialog's Start button sets progress3282 and calls back here
-            if (progress3282 == 0)
+            // ask first; TsDialog's Start button sets progress and calls back here
+            if (progress == 0)
             {
                 new TsDialog().OpenDialog(4, Common.GetTranslate("startRequest"), hideSecond: false);
                 return;
             }
-            StartProgress.Value = progress3282;
+            StartProgress.Value = progress;
         }
 
         private void UpdateButton_Click(object sender, RoutedEventArgs e)

@@ -85,7 +85,7 @@ namespace BrinoNix
             // Start button process
             if (((Button)sender).Content.ToString() == Common.GetTranslate("start"))
             {
-                mainWindow.progress3282 = 50;
+                mainWindow.progress = 50;
                 mainWindow.StartButton_Click(this, null);
             }
         }
